@@ -1,0 +1,52 @@
+namespace AlbeRen {
+    using System;
+    using System.Runtime.InteropServices;
+    
+    
+    internal sealed partial class _DRK_AV_OCXEvents_EventProvider : _DRK_AV_OCXEvents_Event, IDisposable {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        private void Init() {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
+            // These 16 bytes form the identifier of the event interface whose connection point is
+            // requested below.
+            System.Guid eventSinkGUID = new System.Guid(new byte[] {
+                        74,
+                        41,
+                        132,
+                        116,
+                        232,
+                        12,
+                        3,
+                        73,
+                        162,
+                        78,
+                        67,
+                        87,
+                        130,
+                        81,
+                        80,
+                        191});
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventSinkGUID, out pCP);
+            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            // This list is created only here, so it stays null until Init runs.
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        public _DRK_AV_OCXEvents_EventProvider(object pUnkCP) {
+            // The cast throws if the object does not implement IConnectionPointContainer.
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pUnkCP));
+        }
+        
+        public void Dispose() {
+            this.Finalize();
+            // Suppressing finalization after the explicit cleanup keeps it from running again at
+            // collection.
+            System.GC.SuppressFinalize(this);
+        }
+    }
+}
