@@ -291,6 +291,7 @@ namespace com15call
             this.audioOutputList.Name = "audioOutputList";
             this.audioOutputList.Size = new System.Drawing.Size(236, 20);
             this.audioOutputList.TabIndex = 12;
+            this.audioOutputList.SelectedIndexChanged += new System.EventHandler(this.audioOutput_Change);
             // 
             // audioInputList
             // 
@@ -300,6 +301,7 @@ namespace com15call
             this.audioInputList.Name = "audioInputList";
             this.audioInputList.Size = new System.Drawing.Size(236, 20);
             this.audioInputList.TabIndex = 12;
+            this.audioInputList.SelectedIndexChanged += new System.EventHandler(this.audioInput_Change);
             // 
             // label21
             // 

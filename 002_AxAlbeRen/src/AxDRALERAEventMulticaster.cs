@@ -2,21 +2,21 @@ namespace AxAlbeRen {
     using System.Runtime.InteropServices; 
     
     
-    // Provides an implementation of AlbeRen._DDRALERAEvents 
+    // Provides an implementation of AlbeRen._DRK_AV_OCXEvents 
     // that supports the registration of multiple event-handlers 
     
     [ClassInterface(ClassInterfaceType.None)]
-    public class AxDRALERAEventMulticaster : AlbeRen._DDRALERAEvents {
+    public class AxDRALERAEventMulticaster : AlbeRen._DRK_AV_OCXEvents {
         
         /// <summary>
         /// Set only by the constructor; all events are forwarded to this wrapper.
         /// </summary>
-        AxDRALERA parent; 
+        AxRK_AV_OCX parent; 
         
         /// <summary>
         /// Every event dereferences parent, so a null parent fails on the first notification.
         /// </summary>
-        public AxDRALERAEventMulticaster(AxDRALERA parent) {
+        public AxDRALERAEventMulticaster(AxRK_AV_OCX parent) {
             this.parent = parent; 
         }
         

@@ -188,6 +188,9 @@ namespace AlbeRen {
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DRK_AV_OCXEvents {
         
+        [DispId(1)]
+        int get_LoginStatusChanged([MarshalAs(UnmanagedType.BStr)] string userID, int status);
+        
         /// <summary>
         /// Event sink methods bind by DispId, not by name, so the "get_" prefix and the misspelled
         /// "Recieved" must stay as they are; renaming is harmless but changing an id silently stops
@@ -220,5 +223,22 @@ namespace AlbeRen {
         /// </summary>
         [DispId(16)]
         int get_AudioInLevelChanged(int nPercent);
+    }
+    
+    /// <summary>
+    /// The control's coclass interface: its methods and its events.
+    /// </summary>
+    [ComImport()]
+    [Guid("8FCF5BEF-17B0-43E1-A2C0-FF26F97D6CE5")]
+    [CoClass(typeof(RK_AV_OCXClass))]
+    public interface RK_AV_OCX : _DRK_AV_OCX, _DRK_AV_OCXEvents_Event {
+    }
+    
+    /// <summary>
+    /// The events of _DRK_AV_OCXEvents, reached through _DRK_AV_OCXEvents_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(_DRK_AV_OCXEvents), typeof(_DRK_AV_OCXEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DRK_AV_OCXEvents_Event {
     }
 }

@@ -48,5 +48,19 @@ namespace AlbeRen {
             // collection.
             System.GC.SuppressFinalize(this);
         }
+        
+        /// <summary>
+        /// Unadvises every sink helper's cookie from the connection point, then lets the
+        /// connection point go.
+        /// </summary>
+        public void Finalize() {
+            if (this.m_ConnectionPoint == null) {
+                return;
+            }
+            foreach (_DRK_AV_OCXEvents_SinkHelper helper in this.m_aEventSinkHelpers) {
+                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            }
+            this.m_ConnectionPoint = null;
+        }
     }
 }

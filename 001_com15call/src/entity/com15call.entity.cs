@@ -45,4 +45,22 @@ namespace com15call.entity
             return duration;
         }
     }
+
+    public class Contact
+    {
+        public int contact_id
+        { get; set; }
+        public string phone1
+        { get; set; }
+        public string phone2
+        { get; set; }
+        public string phone3
+        { get; set; }
+    }
+
+    public class History
+    {
+        public int id
+        { get; set; }
+    }
 }
