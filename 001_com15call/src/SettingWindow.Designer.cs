@@ -967,7 +967,7 @@ namespace com15call
             // SettingWindow
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.Red;
             this.BackgroundImage = global::com15call.Properties.Resources.settingBg;
             this.ClientSize = new System.Drawing.Size(627, 912);

@@ -40,6 +40,10 @@ namespace com15call.Tests
 
             Assert.True(setting.Visible);
             Assert.Equal("bob", Forms.Find<Label>(setting, "userNameLabel").Text);
+            foreach (string button in new[] { "saveBtn", "imageButton21" })
+            {
+                Assert.True(setting.ClientRectangle.Contains(Forms.Find<Button>(setting, button).Bounds), button);
+            }
             string[] panels = { "userInfoPanel", "basicSettingPanel", "audioSettingPanel", "safeSettingPanel" };
             foreach (string button in new[] { "imageRadioButton2", "imageRadioButton4", "imageRadioButton3", "imageRadioButton1" })
             {
