@@ -51,6 +51,7 @@ namespace com15call
             {
                 RegistryKey runKey = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run");
                 runKey.DeleteValue(exeName, false);
+                runKey.Close();
             }
             else
             {
@@ -64,6 +65,7 @@ namespace com15call
                     runKey = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run");
                 }
                 runKey.SetValue(exeName, fileName);
+                runKey.Close();
             }
             Properties.Settings.Default.autologin = this.autoLoginChk.Checked;
             Properties.Settings.Default.openMain = this.openMainChk.Checked;
@@ -171,13 +173,13 @@ namespace com15call
         private void editPwd_Click(object sender, LinkLabelLinkClickedEventArgs e)
         {
             string pram = "username=" + SystemInfo.userInfo.userName + "&password=" + SystemInfo.userInfo.password + "&jumpFlag=3";
-            Tools.OpenNewIe("http://www.phone-portal.example/login/loginDo.php", pram);
+            Tools.OpenNewIe("https://www.phone-portal.example/login/loginDo.php", pram);
         }
 
         private void safePwd_Click(object sender, LinkLabelLinkClickedEventArgs e)
         {
             string pram = "username=" + SystemInfo.userInfo.userName + "&password=" + SystemInfo.userInfo.password + "&jumpFlag=4";
-            Tools.OpenNewIe("http://www.phone-portal.example/login/loginDo.php", pram);
+            Tools.OpenNewIe("https://www.phone-portal.example/login/loginDo.php", pram);
         }
 
         private void audioInput_Change(object sender, EventArgs e)
@@ -201,7 +203,7 @@ namespace com15call
         private void combo_Click(object sender, EventArgs e)
         {
             string pram = "username=" + SystemInfo.userInfo.userName + "&password=" + SystemInfo.userInfo.password + "&jumpFlag=2";
-            Tools.OpenNewIe("http://www.phone-portal.example/login/loginDo.php", pram);
+            Tools.OpenNewIe("https://www.phone-portal.example/login/loginDo.php", pram);
         }
         private void showWindow(object sender, EventArgs e)
         {

@@ -79,6 +79,10 @@ namespace com15call.client
                 int result = DllRegisterServer();
                 Logger.Debug("dll register result = " + result);
             }
+            else
+            {
+                open.Close();
+            }
             AxOcx = new AxRK_AV_OCX();
             // The control is added to its host between BeginInit and EndInit, before any property
             // or event is used.

@@ -18,7 +18,7 @@ namespace com15call.shared
             System.Windows.Forms.WebBrowser loginWindow = SystemInfo.loginWindow.getWebBrowser();
             String strHeader = "";
             byte[] byteRequest = null;
-            strHeader = "Content-Type: application/x-www-form-urlencoded" + Convert.ToChar(10) + Convert.ToChar(13);
+            strHeader = "Content-Type: application/x-www-form-urlencoded" + Convert.ToChar(13) + Convert.ToChar(10);
 
             if (!string.IsNullOrEmpty(postData))
             {
