@@ -2,7 +2,7 @@
 // for it: there is no COM here. It holds calls, volumes and wave devices in memory, takes the
 // device names from the variables RK_AV_OCX_WAVE_DEVICES_0 (output) and RK_AV_OCX_WAVE_DEVICES_1
 // (input), separated by ';', writes each call it receives to standard output, and raises its
-// events through an AxDRALERAEventMulticaster, as the control calls its sink.
+// events through an AxRK_AV_OCXEventMulticaster, as the control calls its sink.
 namespace AxAlbeRen
 {
     using System;
@@ -12,25 +12,25 @@ namespace AxAlbeRen
 
     public class AxRK_AV_OCX : Control, ISupportInitialize
     {
-        private AxDRALERAEventMulticaster eventMulticaster;
+        private AxRK_AV_OCXEventMulticaster eventMulticaster;
         private string loginId;
         private Dictionary<string, int> calls = new Dictionary<string, int>();
         private int[] currentWaveDevice = new int[2];
         private int speakerVolume;
         private int micphoneVolume;
 
-        public event _DDRALERAEvents_get_LoginStatusChangedEventHandler get_LoginStatusChanged;
-        public event _DDRALERAEvents_get_CallStatusChangedEventHandler get_CallStatusChanged;
-        public event _DDRALERAEvents_get_CallDurationUpdatedEventHandler get_CallDurationUpdated;
-        public event _DDRALERAEvents_get_CallRecievedEventHandler get_CallRecieved;
-        public event _DDRALERAEvents_get_VideoCaptureChangedEventHandler get_VideoCaptureChanged;
-        public event _DDRALERAEvents_get_AudioDeviceChangedEventHandler get_AudioDeviceChanged;
-        public event _DDRALERAEvents_get_NetworkStatChangedEventHandler get_NetworkStatChanged;
-        public event _DDRALERAEvents_get_AudioInLevelChangedEventHandler get_AudioInLevelChanged;
+        public event _DRK_AV_OCXEvents_get_LoginStatusChangedEventHandler get_LoginStatusChanged;
+        public event _DRK_AV_OCXEvents_get_CallStatusChangedEventHandler get_CallStatusChanged;
+        public event _DRK_AV_OCXEvents_get_CallDurationUpdatedEventHandler get_CallDurationUpdated;
+        public event _DRK_AV_OCXEvents_get_CallRecievedEventHandler get_CallRecieved;
+        public event _DRK_AV_OCXEvents_get_VideoCaptureChangedEventHandler get_VideoCaptureChanged;
+        public event _DRK_AV_OCXEvents_get_AudioDeviceChangedEventHandler get_AudioDeviceChanged;
+        public event _DRK_AV_OCXEvents_get_NetworkStatChangedEventHandler get_NetworkStatChanged;
+        public event _DRK_AV_OCXEvents_get_AudioInLevelChangedEventHandler get_AudioInLevelChanged;
 
         public AxRK_AV_OCX()
         {
-            this.eventMulticaster = new AxDRALERAEventMulticaster(this);
+            this.eventMulticaster = new AxRK_AV_OCXEventMulticaster(this);
         }
 
         public void BeginInit()
@@ -149,42 +149,42 @@ namespace AxAlbeRen
             Console.WriteLine("RK_AV_OCX " + call + (args.Length > 0 ? " " + string.Join(" ", args) : ""));
         }
 
-        public int RaiseOnget_LoginStatusChanged(object sender, _DDRALERAEvents_get_LoginStatusChangedEvent e)
+        public int RaiseOnget_LoginStatusChanged(object sender, _DRK_AV_OCXEvents_get_LoginStatusChangedEvent e)
         {
             return get_LoginStatusChanged != null ? get_LoginStatusChanged(sender, e) : 0;
         }
 
-        public int RaiseOnget_CallStatusChanged(object sender, _DDRALERAEvents_get_CallStatusChangedEvent e)
+        public int RaiseOnget_CallStatusChanged(object sender, _DRK_AV_OCXEvents_get_CallStatusChangedEvent e)
         {
             return get_CallStatusChanged != null ? get_CallStatusChanged(sender, e) : 0;
         }
 
-        public int RaiseOnget_CallDurationUpdated(object sender, _DDRALERAEvents_get_CallDurationUpdatedEvent e)
+        public int RaiseOnget_CallDurationUpdated(object sender, _DRK_AV_OCXEvents_get_CallDurationUpdatedEvent e)
         {
             return get_CallDurationUpdated != null ? get_CallDurationUpdated(sender, e) : 0;
         }
 
-        public int RaiseOnget_CallRecieved(object sender, _DDRALERAEvents_get_CallRecievedEvent e)
+        public int RaiseOnget_CallRecieved(object sender, _DRK_AV_OCXEvents_get_CallRecievedEvent e)
         {
             return get_CallRecieved != null ? get_CallRecieved(sender, e) : 0;
         }
 
-        public int RaiseOnget_VideoCaptureChanged(object sender, _DDRALERAEvents_get_VideoCaptureChangedEvent e)
+        public int RaiseOnget_VideoCaptureChanged(object sender, _DRK_AV_OCXEvents_get_VideoCaptureChangedEvent e)
         {
             return get_VideoCaptureChanged != null ? get_VideoCaptureChanged(sender, e) : 0;
         }
 
-        public int RaiseOnget_AudioDeviceChanged(object sender, _DDRALERAEvents_get_AudioDeviceChangedEvent e)
+        public int RaiseOnget_AudioDeviceChanged(object sender, _DRK_AV_OCXEvents_get_AudioDeviceChangedEvent e)
         {
             return get_AudioDeviceChanged != null ? get_AudioDeviceChanged(sender, e) : 0;
         }
 
-        public int RaiseOnget_NetworkStatChanged(object sender, _DDRALERAEvents_get_NetworkStatChangedEvent e)
+        public int RaiseOnget_NetworkStatChanged(object sender, _DRK_AV_OCXEvents_get_NetworkStatChangedEvent e)
         {
             return get_NetworkStatChanged != null ? get_NetworkStatChanged(sender, e) : 0;
         }
 
-        public int RaiseOnget_AudioInLevelChanged(object sender, _DDRALERAEvents_get_AudioInLevelChangedEvent e)
+        public int RaiseOnget_AudioInLevelChanged(object sender, _DRK_AV_OCXEvents_get_AudioInLevelChangedEvent e)
         {
             return get_AudioInLevelChanged != null ? get_AudioInLevelChanged(sender, e) : 0;
         }

@@ -7,9 +7,9 @@ namespace AxAlbeRen
     /// Each event class only copies its constructor arguments into public fields, in the same order
     /// they are passed; nothing is validated, so strings may arrive null or empty.
     /// </summary>
-    public class _DDRALERAEvents_get_AudioDeviceChangedEvent
+    public class _DRK_AV_OCXEvents_get_AudioDeviceChangedEvent
     {
-        public _DDRALERAEvents_get_AudioDeviceChangedEvent(int action, string szADevName)
+        public _DRK_AV_OCXEvents_get_AudioDeviceChangedEvent(int action, string szADevName)
         {
             this.action = action;
             this.szADevName = szADevName;
@@ -22,9 +22,9 @@ namespace AxAlbeRen
         public string szADevName;
     }
 
-    public class _DDRALERAEvents_get_AudioInLevelChangedEvent
+    public class _DRK_AV_OCXEvents_get_AudioInLevelChangedEvent
     {
-        public _DDRALERAEvents_get_AudioInLevelChangedEvent(int nPercent)
+        public _DRK_AV_OCXEvents_get_AudioInLevelChangedEvent(int nPercent)
         {
             this.nPercent = nPercent;
         }   
@@ -35,9 +35,9 @@ namespace AxAlbeRen
         public int nPercent;
     }
 
-    public class _DDRALERAEvents_get_CallDurationUpdatedEvent
+    public class _DRK_AV_OCXEvents_get_CallDurationUpdatedEvent
     {
-        public _DDRALERAEvents_get_CallDurationUpdatedEvent(string number, int duration)
+        public _DRK_AV_OCXEvents_get_CallDurationUpdatedEvent(string number, int duration)
         {
             this.number = number;
             this.duration = duration;
@@ -49,9 +49,9 @@ namespace AxAlbeRen
         public int duration;
     }
 
-    public class _DDRALERAEvents_get_CallRecievedEvent
+    public class _DRK_AV_OCXEvents_get_CallRecievedEvent
     {
-        public _DDRALERAEvents_get_CallRecievedEvent(string number, string caller_info)
+        public _DRK_AV_OCXEvents_get_CallRecievedEvent(string number, string caller_info)
         {
             this.number = number;
             this.caller_info = caller_info;
@@ -60,9 +60,9 @@ namespace AxAlbeRen
         public string caller_info;
     }
 
-    public class _DDRALERAEvents_get_CallStatusChangedEvent
+    public class _DRK_AV_OCXEvents_get_CallStatusChangedEvent
     {
-        public _DDRALERAEvents_get_CallStatusChangedEvent(string number, string status)
+        public _DRK_AV_OCXEvents_get_CallStatusChangedEvent(string number, string status)
         {
             this.number = number;
             this.status = status;
@@ -75,9 +75,9 @@ namespace AxAlbeRen
         public string status;
     }
 
-    public class _DDRALERAEvents_get_LoginStatusChangedEvent
+    public class _DRK_AV_OCXEvents_get_LoginStatusChangedEvent
     {
-        public _DDRALERAEvents_get_LoginStatusChangedEvent(string userID, int status)
+        public _DRK_AV_OCXEvents_get_LoginStatusChangedEvent(string userID, int status)
         {
             this.userID = userID;
             this.status = status;
@@ -86,9 +86,9 @@ namespace AxAlbeRen
         public int status;
     }
 
-    public class _DDRALERAEvents_get_NetworkStatChangedEvent
+    public class _DRK_AV_OCXEvents_get_NetworkStatChangedEvent
     {
-        public _DDRALERAEvents_get_NetworkStatChangedEvent(string szStat)
+        public _DRK_AV_OCXEvents_get_NetworkStatChangedEvent(string szStat)
         {
             this.szStat = szStat;
         }   
@@ -98,9 +98,9 @@ namespace AxAlbeRen
         public string szStat;
     }
 
-    public class _DDRALERAEvents_get_VideoCaptureChangedEvent
+    public class _DRK_AV_OCXEvents_get_VideoCaptureChangedEvent
     {
-        public _DDRALERAEvents_get_VideoCaptureChangedEvent(int action, string szVCapName)
+        public _DRK_AV_OCXEvents_get_VideoCaptureChangedEvent(int action, string szVCapName)
         {
             this.action = action;
             this.szVCapName = szVCapName;
@@ -117,21 +117,21 @@ namespace AxAlbeRen
 	/// Handlers return int, so when several are attached only the last handler's return value
 	/// reaches the code that raises the event.
 	/// </summary>
-	public delegate int _DDRALERAEvents_get_AudioDeviceChangedEventHandler(object sender, _DDRALERAEvents_get_AudioDeviceChangedEvent e);
+	public delegate int _DRK_AV_OCXEvents_get_AudioDeviceChangedEventHandler(object sender, _DRK_AV_OCXEvents_get_AudioDeviceChangedEvent e);
 
-	public delegate int _DDRALERAEvents_get_AudioInLevelChangedEventHandler(object sender, _DDRALERAEvents_get_AudioInLevelChangedEvent e);
+	public delegate int _DRK_AV_OCXEvents_get_AudioInLevelChangedEventHandler(object sender, _DRK_AV_OCXEvents_get_AudioInLevelChangedEvent e);
 
-	public delegate int _DDRALERAEvents_get_CallDurationUpdatedEventHandler(object sender, _DDRALERAEvents_get_CallDurationUpdatedEvent e);
+	public delegate int _DRK_AV_OCXEvents_get_CallDurationUpdatedEventHandler(object sender, _DRK_AV_OCXEvents_get_CallDurationUpdatedEvent e);
 
-	public delegate int _DDRALERAEvents_get_CallRecievedEventHandler(object sender, _DDRALERAEvents_get_CallRecievedEvent e);
+	public delegate int _DRK_AV_OCXEvents_get_CallRecievedEventHandler(object sender, _DRK_AV_OCXEvents_get_CallRecievedEvent e);
 
-	public delegate int _DDRALERAEvents_get_CallStatusChangedEventHandler(object sender, _DDRALERAEvents_get_CallStatusChangedEvent e);
+	public delegate int _DRK_AV_OCXEvents_get_CallStatusChangedEventHandler(object sender, _DRK_AV_OCXEvents_get_CallStatusChangedEvent e);
 
-	public delegate int _DDRALERAEvents_get_LoginStatusChangedEventHandler(object sender, _DDRALERAEvents_get_LoginStatusChangedEvent e);
+	public delegate int _DRK_AV_OCXEvents_get_LoginStatusChangedEventHandler(object sender, _DRK_AV_OCXEvents_get_LoginStatusChangedEvent e);
 
-	public delegate int _DDRALERAEvents_get_NetworkStatChangedEventHandler(object sender, _DDRALERAEvents_get_NetworkStatChangedEvent e);
+	public delegate int _DRK_AV_OCXEvents_get_NetworkStatChangedEventHandler(object sender, _DRK_AV_OCXEvents_get_NetworkStatChangedEvent e);
 
-	public delegate int _DDRALERAEvents_get_VideoCaptureChangedEventHandler(object sender, _DDRALERAEvents_get_VideoCaptureChangedEvent e);
+	public delegate int _DRK_AV_OCXEvents_get_VideoCaptureChangedEventHandler(object sender, _DRK_AV_OCXEvents_get_VideoCaptureChangedEvent e);
 
     #endregion
 }

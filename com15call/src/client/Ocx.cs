@@ -91,11 +91,11 @@ namespace com15call.client
             AxOcx.EndInit();
             AxOcx.SpeakerVolume = 255;
             //注册登录事件
-            AxAlbeRen._DDRALERAEvents_get_LoginStatusChangedEventHandler LoginDoMethod = new AxAlbeRen._DDRALERAEvents_get_LoginStatusChangedEventHandler(LoginDo);
+            AxAlbeRen._DRK_AV_OCXEvents_get_LoginStatusChangedEventHandler LoginDoMethod = new AxAlbeRen._DRK_AV_OCXEvents_get_LoginStatusChangedEventHandler(LoginDo);
             AxOcx.get_LoginStatusChanged += LoginDoMethod;
 
             //注册
-            AxAlbeRen._DDRALERAEvents_get_CallStatusChangedEventHandler CallStatusChangeMethod = new AxAlbeRen._DDRALERAEvents_get_CallStatusChangedEventHandler(CallStatusChange);
+            AxAlbeRen._DRK_AV_OCXEvents_get_CallStatusChangedEventHandler CallStatusChangeMethod = new AxAlbeRen._DRK_AV_OCXEvents_get_CallStatusChangedEventHandler(CallStatusChange);
             AxOcx.get_CallStatusChanged += CallStatusChangeMethod;
         }
 
@@ -126,7 +126,7 @@ namespace com15call.client
         /// <summary>
         /// Login 
         /// </summary>
-        private int LoginDo(object sender, _DDRALERAEvents_get_LoginStatusChangedEvent e)
+        private int LoginDo(object sender, _DRK_AV_OCXEvents_get_LoginStatusChangedEvent e)
         {
             // Raised without a null check, so a handler must be attached before the control
             // reports any login status.
@@ -146,7 +146,7 @@ namespace com15call.client
         /// <summary>
         /// updata call statues
         /// </summary>
-        private int CallStatusChange(object sender, _DDRALERAEvents_get_CallStatusChangedEvent e)
+        private int CallStatusChange(object sender, _DRK_AV_OCXEvents_get_CallStatusChangedEvent e)
         {
             // Raised without a null check, so a handler must be attached before any call status
             // arrives.

@@ -6,7 +6,7 @@ namespace AxAlbeRen {
     // that supports the registration of multiple event-handlers 
     
     [ClassInterface(ClassInterfaceType.None)]
-    public class AxDRALERAEventMulticaster : AlbeRen._DRK_AV_OCXEvents {
+    public class AxRK_AV_OCXEventMulticaster : AlbeRen._DRK_AV_OCXEvents {
         
         /// <summary>
         /// Set only by the constructor; all events are forwarded to this wrapper.
@@ -16,7 +16,7 @@ namespace AxAlbeRen {
         /// <summary>
         /// Every event dereferences parent, so a null parent fails on the first notification.
         /// </summary>
-        public AxDRALERAEventMulticaster(AxRK_AV_OCX parent) {
+        public AxRK_AV_OCXEventMulticaster(AxRK_AV_OCX parent) {
             this.parent = parent; 
         }
         
@@ -26,43 +26,43 @@ namespace AxAlbeRen {
         /// result to the control as this COM call's result.
         /// </summary>
         public virtual int get_LoginStatusChanged(string userID, int status) {
-            _DDRALERAEvents_get_LoginStatusChangedEvent e = new _DDRALERAEvents_get_LoginStatusChangedEvent(userID, status); 
+            _DRK_AV_OCXEvents_get_LoginStatusChangedEvent e = new _DRK_AV_OCXEvents_get_LoginStatusChangedEvent(userID, status); 
             int j = parent.RaiseOnget_LoginStatusChanged(parent, e); 
             return j; 
         }
         
         public virtual int get_CallStatusChanged(string number, string status) {
-            _DDRALERAEvents_get_CallStatusChangedEvent e = new _DDRALERAEvents_get_CallStatusChangedEvent(number, status); 
+            _DRK_AV_OCXEvents_get_CallStatusChangedEvent e = new _DRK_AV_OCXEvents_get_CallStatusChangedEvent(number, status); 
             int j = parent.RaiseOnget_CallStatusChanged(parent, e); 
             return j; 
         }
         
         public virtual int get_CallDurationUpdated(string number, int duration) {
-            _DDRALERAEvents_get_CallDurationUpdatedEvent e = new _DDRALERAEvents_get_CallDurationUpdatedEvent(number, duration); 
+            _DRK_AV_OCXEvents_get_CallDurationUpdatedEvent e = new _DRK_AV_OCXEvents_get_CallDurationUpdatedEvent(number, duration); 
             int j = parent.RaiseOnget_CallDurationUpdated(parent, e); 
             return j; 
         }
         
         public virtual int get_CallRecieved(string number, string caller_info) {
-            _DDRALERAEvents_get_CallRecievedEvent e = new _DDRALERAEvents_get_CallRecievedEvent(number, caller_info); 
+            _DRK_AV_OCXEvents_get_CallRecievedEvent e = new _DRK_AV_OCXEvents_get_CallRecievedEvent(number, caller_info); 
             int j = parent.RaiseOnget_CallRecieved(parent, e); 
             return j; 
         }
         
         public virtual int get_VideoCaptureChanged(int action, string szVCapName) {
-            _DDRALERAEvents_get_VideoCaptureChangedEvent e = new _DDRALERAEvents_get_VideoCaptureChangedEvent(action, szVCapName); 
+            _DRK_AV_OCXEvents_get_VideoCaptureChangedEvent e = new _DRK_AV_OCXEvents_get_VideoCaptureChangedEvent(action, szVCapName); 
             int j = parent.RaiseOnget_VideoCaptureChanged(parent, e); 
             return j; 
         }
         
         public virtual int get_AudioDeviceChanged(int action, string szADevName) {
-            _DDRALERAEvents_get_AudioDeviceChangedEvent e = new _DDRALERAEvents_get_AudioDeviceChangedEvent(action, szADevName); 
+            _DRK_AV_OCXEvents_get_AudioDeviceChangedEvent e = new _DRK_AV_OCXEvents_get_AudioDeviceChangedEvent(action, szADevName); 
             int j = parent.RaiseOnget_AudioDeviceChanged(parent, e); 
             return j; 
         }
         
         public virtual int get_NetworkStatChanged(string szStat) {
-            _DDRALERAEvents_get_NetworkStatChangedEvent e = new _DDRALERAEvents_get_NetworkStatChangedEvent(szStat); 
+            _DRK_AV_OCXEvents_get_NetworkStatChangedEvent e = new _DRK_AV_OCXEvents_get_NetworkStatChangedEvent(szStat); 
             int j = parent.RaiseOnget_NetworkStatChanged(parent, e); 
             return j; 
         }
@@ -71,7 +71,7 @@ namespace AxAlbeRen {
         /// The level is passed on as received; no range is enforced here.
         /// </summary>
         public virtual int get_AudioInLevelChanged(int nPercent) {
-            _DDRALERAEvents_get_AudioInLevelChangedEvent e = new _DDRALERAEvents_get_AudioInLevelChangedEvent(nPercent); 
+            _DRK_AV_OCXEvents_get_AudioInLevelChangedEvent e = new _DRK_AV_OCXEvents_get_AudioInLevelChangedEvent(nPercent); 
             int j = parent.RaiseOnget_AudioInLevelChanged(parent, e); 
             return j; 
         }
