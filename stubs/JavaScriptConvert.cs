@@ -1,4 +1,4 @@
-// Stand-in for JavaScriptConvert, the Json.NET 2 serializer that system/com15call.shared.cs
+// Stand-in for JavaScriptConvert, the Json.NET 2 serializer that system/SystemInfo.cs
 // calls; no served Newtonsoft.Json holds it, so it hands on to JsonConvert.
 namespace Newtonsoft.Json
 {
