@@ -118,7 +118,7 @@ namespace com15call.system
             {
                 contacts.Add(contact);
             }
-            Settings.Default.contacts = JavaScriptConvert.SerializeObject(SystemInfo.contacts);
+            Settings.Default.contacts = JsonConvert.SerializeObject(SystemInfo.contacts);
             Settings.Default.Save();
             return;
         }
@@ -170,7 +170,7 @@ namespace com15call.system
                     break;
                 }
             }
-            Settings.Default.history = JavaScriptConvert.SerializeObject(SystemInfo.historys);
+            Settings.Default.history = JsonConvert.SerializeObject(SystemInfo.historys);
             Settings.Default.Save();
         }
 
