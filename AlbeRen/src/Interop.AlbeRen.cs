@@ -35,19 +35,19 @@ namespace AlbeRen
         /// raised into this sink has no effect in the program.
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName()]
-        public int get_LoginStatusChanged(string a, int b)
+        public int get_LoginStatusChanged(string userID, int status)
         {
             return 0;
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
-        public int get_CallStatusChanged(string a, string b)
+        public int get_CallStatusChanged(string number, string status)
         {
             return 0;
         }
 
         [System.Runtime.CompilerServices.SpecialName()]
-        public int get_CallDurationUpdated(string a, int b)
+        public int get_CallDurationUpdated(string number, int duration)
         {
             return 0;
         }
@@ -57,31 +57,31 @@ namespace AlbeRen
         /// keep matching it.
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName()]
-        public int get_CallRecieved(string a, string b)
+        public int get_CallRecieved(string number, string caller_info)
         {
             return 0;
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
-        public int get_VideoCaptureChanged(int a, string b)
+        public int get_VideoCaptureChanged(int action, string szVCapName)
         {
             return 0;
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
-        public int get_AudioDeviceChanged(int a, string b)
+        public int get_AudioDeviceChanged(int action, string szADevName)
         {
             return 0;
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
-        public int get_NetworkStatChanged(string a)
+        public int get_NetworkStatChanged(string szStat)
         {
             return 0;
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
-        public int get_AudioInLevelChanged(int a)
+        public int get_AudioInLevelChanged(int nPercent)
         {
             return 0;
         }

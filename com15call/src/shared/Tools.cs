@@ -15,7 +15,7 @@ namespace com15call.shared
         /// </summary>
         public static void OpenNewIe(String url, String postData)
         {
-            System.Windows.Forms.WebBrowser loginWindow = SystemInfo.loginWindow.getWebBrowser();
+            System.Windows.Forms.WebBrowser webBrowser = SystemInfo.loginWindow.getWebBrowser();
             String strHeader = "";
             byte[] byteRequest = null;
             strHeader = "Content-Type: application/x-www-form-urlencoded" + Convert.ToChar(13) + Convert.ToChar(10);
@@ -26,7 +26,7 @@ namespace com15call.shared
                 // posted body.
                 byteRequest = System.Text.Encoding.ASCII.GetBytes(postData);
             }
-            loginWindow.Navigate(url, "_blank", byteRequest, strHeader);
+            webBrowser.Navigate(url, "_blank", byteRequest, strHeader);
         }
 
         /// <summary>
