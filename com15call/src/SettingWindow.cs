@@ -114,15 +114,15 @@ namespace com15call
         private void initSetting(object sender, EventArgs e)
         {
             timer1.Enabled = true;
-            string[] inputArray = ocx.getAudioInputDevide(1);
-            string[] outputArray = ocx.getAudioInputDevide(0);
+            string[] inputArray = ocx.getAudioDevices(1);
+            string[] outputArray = ocx.getAudioDevices(0);
             for (int i = 0; i < inputArray.Length; i++)
             {
                 audioInputList.Items.Add(inputArray[i]);
             }
             if (audioInputList.Items.Count > 0)
             {
-                int idx = int.Parse(ocx.getCurrentInputDevide(1));
+                int idx = int.Parse(ocx.getCurrentAudioDevice(1));
                 audioInputList.SelectedIndex = idx;
             }
             for (int i = 0; i < outputArray.Length; i++)
@@ -131,7 +131,7 @@ namespace com15call
             }
             if (audioOutputList.Items.Count > 0)
             {
-                int index = int.Parse(ocx.getCurrentInputDevide(0));
+                int index = int.Parse(ocx.getCurrentAudioDevice(0));
                 audioOutputList.SelectedIndex = index;
             }
 

@@ -79,13 +79,13 @@ namespace com15call.Tests
             Environment.SetEnvironmentVariable("RK_AV_OCX_WAVE_DEVICES_1", "Mic A;Mic B");
             Environment.SetEnvironmentVariable("RK_AV_OCX_WAVE_DEVICES_0", null);
 
-            Assert.Equal(new[] { "Mic A", "Mic B" }, ocx.getAudioInputDevide(1));
-            Assert.Empty(ocx.getAudioInputDevide(0));
+            Assert.Equal(new[] { "Mic A", "Mic B" }, ocx.getAudioDevices(1));
+            Assert.Empty(ocx.getAudioDevices(0));
             ocx.SetWaveDevice(1, 0);
             ocx.SetWaveDevice(1, 1);
-            Assert.Equal("1", ocx.getCurrentInputDevide(1));
+            Assert.Equal("1", ocx.getCurrentAudioDevice(1));
             ocx.SetWaveDevice(1, 2);
-            Assert.Equal("1", ocx.getCurrentInputDevide(1));
+            Assert.Equal("1", ocx.getCurrentAudioDevice(1));
         }
     }
 }

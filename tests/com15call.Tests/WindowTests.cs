@@ -111,8 +111,8 @@ namespace com15call.Tests
             Assert.True(Settings.Default.audioOptimize4);
             Assert.Equal(100, Settings.Default.callLogCount);
             Assert.True(SystemInfo.MainForm.TopMost);
-            Assert.Equal("0", SystemInfo.MainForm.ocxObject.getCurrentInputDevide(0));
-            Assert.Equal("1", SystemInfo.MainForm.ocxObject.getCurrentInputDevide(1));
+            Assert.Equal("0", SystemInfo.MainForm.ocxObject.getCurrentAudioDevice(0));
+            Assert.Equal("1", SystemInfo.MainForm.ocxObject.getCurrentAudioDevice(1));
             Assert.False(setting.Visible);
             Assert.True(RunKeyHoldsProgram());
 
@@ -149,11 +149,11 @@ namespace com15call.Tests
 
             output.SelectedIndex = 1;
             input.SelectedIndex = 1;
-            Assert.Equal("1", ocx.getCurrentInputDevide(0));
-            Assert.Equal("1", ocx.getCurrentInputDevide(1));
+            Assert.Equal("1", ocx.getCurrentAudioDevice(0));
+            Assert.Equal("1", ocx.getCurrentAudioDevice(1));
 
             input.SelectedIndex = -1;
-            Assert.Equal("1", ocx.getCurrentInputDevide(1));
+            Assert.Equal("1", ocx.getCurrentAudioDevice(1));
         }
 
         [Fact]

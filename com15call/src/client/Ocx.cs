@@ -209,10 +209,10 @@ namespace com15call.client
         }
 
         /// <summary>
-        /// Get all Input Audio  Device  
+        /// Get all audio devices of the given type
         /// </summary>
         /// <returns>device</returns>
-        public string[] getAudioInputDevide(int type)
+        public string[] getAudioDevices(int type)
         {
             List<string> devices = new List<string>();
             int i = 0;
@@ -228,9 +228,9 @@ namespace com15call.client
         }
 
         /// <summary>
-        /// Get Current Input Device Name
+        /// Get the current audio device of the given type
         /// </summary>
-        public string getCurrentInputDevide(int type)
+        public string getCurrentAudioDevice(int type)
         {
             // Passes index -1, which this method uses to read the current device of the given
             // type.
