@@ -32,7 +32,7 @@ namespace AlbeRen {
                         80,
                         191});
             this.m_ConnectionPointContainer.FindConnectionPoint(ref eventSinkGUID, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // This list is created only here, so it stays null until Init runs.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }

@@ -27,44 +27,37 @@ namespace AxAlbeRen {
         /// </summary>
         public virtual int get_LoginStatusChanged(string userID, int status) {
             _DRK_AV_OCXEvents_get_LoginStatusChangedEvent e = new _DRK_AV_OCXEvents_get_LoginStatusChangedEvent(userID, status); 
-            int j = parent.RaiseOnget_LoginStatusChanged(parent, e); 
-            return j; 
+            return parent.RaiseOnget_LoginStatusChanged(parent, e); 
         }
         
         public virtual int get_CallStatusChanged(string number, string status) {
             _DRK_AV_OCXEvents_get_CallStatusChangedEvent e = new _DRK_AV_OCXEvents_get_CallStatusChangedEvent(number, status); 
-            int j = parent.RaiseOnget_CallStatusChanged(parent, e); 
-            return j; 
+            return parent.RaiseOnget_CallStatusChanged(parent, e); 
         }
         
         public virtual int get_CallDurationUpdated(string number, int duration) {
             _DRK_AV_OCXEvents_get_CallDurationUpdatedEvent e = new _DRK_AV_OCXEvents_get_CallDurationUpdatedEvent(number, duration); 
-            int j = parent.RaiseOnget_CallDurationUpdated(parent, e); 
-            return j; 
+            return parent.RaiseOnget_CallDurationUpdated(parent, e); 
         }
         
         public virtual int get_CallRecieved(string number, string caller_info) {
             _DRK_AV_OCXEvents_get_CallRecievedEvent e = new _DRK_AV_OCXEvents_get_CallRecievedEvent(number, caller_info); 
-            int j = parent.RaiseOnget_CallRecieved(parent, e); 
-            return j; 
+            return parent.RaiseOnget_CallRecieved(parent, e); 
         }
         
         public virtual int get_VideoCaptureChanged(int action, string szVCapName) {
             _DRK_AV_OCXEvents_get_VideoCaptureChangedEvent e = new _DRK_AV_OCXEvents_get_VideoCaptureChangedEvent(action, szVCapName); 
-            int j = parent.RaiseOnget_VideoCaptureChanged(parent, e); 
-            return j; 
+            return parent.RaiseOnget_VideoCaptureChanged(parent, e); 
         }
         
         public virtual int get_AudioDeviceChanged(int action, string szADevName) {
             _DRK_AV_OCXEvents_get_AudioDeviceChangedEvent e = new _DRK_AV_OCXEvents_get_AudioDeviceChangedEvent(action, szADevName); 
-            int j = parent.RaiseOnget_AudioDeviceChanged(parent, e); 
-            return j; 
+            return parent.RaiseOnget_AudioDeviceChanged(parent, e); 
         }
         
         public virtual int get_NetworkStatChanged(string szStat) {
             _DRK_AV_OCXEvents_get_NetworkStatChangedEvent e = new _DRK_AV_OCXEvents_get_NetworkStatChangedEvent(szStat); 
-            int j = parent.RaiseOnget_NetworkStatChanged(parent, e); 
-            return j; 
+            return parent.RaiseOnget_NetworkStatChanged(parent, e); 
         }
         
         /// <summary>
@@ -72,8 +65,7 @@ namespace AxAlbeRen {
         /// </summary>
         public virtual int get_AudioInLevelChanged(int nPercent) {
             _DRK_AV_OCXEvents_get_AudioInLevelChangedEvent e = new _DRK_AV_OCXEvents_get_AudioInLevelChangedEvent(nPercent); 
-            int j = parent.RaiseOnget_AudioInLevelChanged(parent, e); 
-            return j; 
+            return parent.RaiseOnget_AudioInLevelChanged(parent, e); 
         }
     }
 }

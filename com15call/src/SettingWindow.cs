@@ -122,8 +122,7 @@ namespace com15call
             }
             if (audioInputList.Items.Count > 0)
             {
-                int idx = int.Parse(ocx.getCurrentAudioDevice(1));
-                audioInputList.SelectedIndex = idx;
+                audioInputList.SelectedIndex = int.Parse(ocx.getCurrentAudioDevice(1));
             }
             for (int i = 0; i < outputArray.Length; i++)
             {
@@ -131,8 +130,7 @@ namespace com15call
             }
             if (audioOutputList.Items.Count > 0)
             {
-                int index = int.Parse(ocx.getCurrentAudioDevice(0));
-                audioOutputList.SelectedIndex = index;
+                audioOutputList.SelectedIndex = int.Parse(ocx.getCurrentAudioDevice(0));
             }
 
             this.autoStartChk.Checked = Properties.Settings.Default.autoStart;
@@ -150,8 +148,7 @@ namespace com15call
             this.audioOptimize3.Checked = Properties.Settings.Default.audioOptimize3;
             this.audioOptimize4.Checked = Properties.Settings.Default.audioOptimize4;
 
-            int number = Properties.Settings.Default.callLogCount;
-            switch (number)
+            switch (Properties.Settings.Default.callLogCount)
             {
                 case 20:
                     this.callLog20Rio.Checked = true;

@@ -91,12 +91,10 @@ namespace com15call.client
             AxOcx.EndInit();
             AxOcx.SpeakerVolume = 255;
             //注册登录事件
-            AxAlbeRen._DRK_AV_OCXEvents_get_LoginStatusChangedEventHandler LoginDoMethod = new AxAlbeRen._DRK_AV_OCXEvents_get_LoginStatusChangedEventHandler(LoginDo);
-            AxOcx.get_LoginStatusChanged += LoginDoMethod;
+            AxOcx.get_LoginStatusChanged += new _DRK_AV_OCXEvents_get_LoginStatusChangedEventHandler(LoginDo);
 
             //注册
-            AxAlbeRen._DRK_AV_OCXEvents_get_CallStatusChangedEventHandler CallStatusChangeMethod = new AxAlbeRen._DRK_AV_OCXEvents_get_CallStatusChangedEventHandler(CallStatusChange);
-            AxOcx.get_CallStatusChanged += CallStatusChangeMethod;
+            AxOcx.get_CallStatusChanged += new _DRK_AV_OCXEvents_get_CallStatusChangedEventHandler(CallStatusChange);
         }
 
         public void login(string userName, string password, string host)

@@ -16,9 +16,8 @@ namespace com15call.shared
         public static void OpenNewIe(String url, String postData)
         {
             System.Windows.Forms.WebBrowser webBrowser = SystemInfo.loginWindow.getWebBrowser();
-            String strHeader = "";
+            String strHeader = "Content-Type: application/x-www-form-urlencoded" + Convert.ToChar(13) + Convert.ToChar(10);
             byte[] byteRequest = null;
-            strHeader = "Content-Type: application/x-www-form-urlencoded" + Convert.ToChar(13) + Convert.ToChar(10);
 
             if (!string.IsNullOrEmpty(postData))
             {
@@ -49,8 +48,7 @@ namespace com15call.shared
             // These are seconds since 1970-01-01 taken in local time, not UTC. Convert.ToInt32
             // rounds to the nearest second rather than truncating.
             TimeSpan ts = DateTime.Now - TimeZone.CurrentTimeZone.ToLocalTime(new System.DateTime(1970, 1, 1));
-            int time = Convert.ToInt32(ts.TotalSeconds);
-            return time;
+            return Convert.ToInt32(ts.TotalSeconds);
         }
 
         /// <summary>
@@ -70,7 +68,7 @@ namespace com15call.shared
         public static string SecondsToTime(int seconds)
         {
             // Minutes are not capped, so 125 gives "02:05" and 6000 gives "100:00".
-            int minutes = (int)(seconds / 60);
+            int minutes = seconds / 60;
             return String.Concat(minutes.ToString().PadLeft(2, '0') , ":" , (seconds % 60).ToString().PadLeft(2, '0') );
         }
 
