@@ -12,25 +12,8 @@ namespace AlbeRen {
         
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            // These 16 bytes form the identifier of the event interface whose connection point is
-            // requested below.
-            System.Guid eventSinkGUID = new System.Guid(new byte[] {
-                        74,
-                        41,
-                        132,
-                        116,
-                        232,
-                        12,
-                        3,
-                        73,
-                        162,
-                        78,
-                        67,
-                        87,
-                        130,
-                        81,
-                        80,
-                        191});
+            // The identifier of the event interface whose connection point is requested below.
+            System.Guid eventSinkGUID = typeof(_DRK_AV_OCXEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref eventSinkGUID, out pCP);
             this.m_ConnectionPoint = pCP;
             // This list is created only here, so it stays null until Init runs.
