@@ -30,10 +30,8 @@ namespace com15call.shared
                 {
                     // Shows the normal frame as soon as the image is set, e.g. a 300x40 strip
                     // gives a 100x40 frame starting at x=1.
-                    Image old = Image;
-                    Image = GetImage(labelBackImage, new Rectangle(1, 1,
+                    ShowFrame(new Rectangle(1, 1,
                        labelBackImage.Width / 3, labelBackImage.Height));
-                    if (old != null) old.Dispose();
                 }
             }
         }
@@ -43,38 +41,40 @@ namespace com15call.shared
         }
         protected override void OnMouseLeave(EventArgs e)
         {
-           Image old = Image;
-           Image= GetImage(labelBackImage, new Rectangle(1, 1,
+           ShowFrame(new Rectangle(1, 1,
               labelBackImage.Width / 3, labelBackImage.Height));
-           if (old != null) old.Dispose();
            base.OnMouseLeave(e);
         } 
         protected override void OnMouseEnter(EventArgs eventargs)
         {
             // The hover frame starts at two thirds plus one; its height comes from the control's
             // Height, not the image's height.
-            Image old = Image;
-            Image = GetImage(labelBackImage, new Rectangle(labelBackImage.Width /3 *2+1, 1,
+            ShowFrame(new Rectangle(labelBackImage.Width /3 *2+1, 1,
                labelBackImage.Width /3, Height));
-            if (old != null) old.Dispose();
             base.OnMouseEnter(eventargs);
         }
         protected override void OnMouseDown(MouseEventArgs mevent)
         {
-            Image old = Image;
-            Image = GetImage(labelBackImage, new Rectangle(labelBackImage.Width / 3 + 1, 1,
+            ShowFrame(new Rectangle(labelBackImage.Width / 3 + 1, 1,
                 labelBackImage.Width / 3, Height));
-            if (old != null) old.Dispose();
             base.OnMouseDown(mevent);
            
         }
         protected override void OnMouseUp(MouseEventArgs mevent)
         {
-            Image old = Image;
-            Image = GetImage(labelBackImage, new Rectangle(1, 1,
+            ShowFrame(new Rectangle(1, 1,
                labelBackImage.Width / 3, labelBackImage.Height));
-            if (old != null) old.Dispose();
             base.OnMouseUp(mevent);
+        }
+
+        /// <summary>
+        /// Shows the given frame of the strip and disposes the frame it replaces.
+        /// </summary>
+        private void ShowFrame(Rectangle frame)
+        {
+            Image old = Image;
+            Image = GetImage(labelBackImage, frame);
+            if (old != null) old.Dispose();
         }
 
         /// <summary>
